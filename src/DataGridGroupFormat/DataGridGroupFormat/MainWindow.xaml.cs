@@ -1,0 +1,32 @@
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows;
+using System.Windows.Media;
+using C1.WPF.DataGrid;
+
+namespace DataGridGroupFormat
+{
+    public partial class MainWindow : Window
+    {
+        private ObservableCollection<Product> products;
+
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+
+        private void SelectionChanged(object sender, DataGridSelectionChangedEventArgs e)
+        {
+            if (e.RemovedRanges.Count > 0)
+            {
+                var row = e.RemovedRanges.First().Rows.First();
+                UpdateCurrentGroupBackground(row.Index, null);
+            }
+            if (e.AddedRanges.Count > 0)
+            {
+                var row = e.AddedRanges.First().Rows.First();
+                UpdateCurrentGroupBackground(row.Index, Brushes.Red);
+            }
+        }
+    }
+}
