@@ -13,6 +13,9 @@ namespace DataGridGroupFormat
         public MainWindow()
         {
             InitializeComponent();
+            products = new MainViewModel().Products;
+            grid.ItemsSource = products;
+            grid.GroupBy("Type");
         }
 
         private void SelectionChanged(object sender, DataGridSelectionChangedEventArgs e)
@@ -27,6 +30,11 @@ namespace DataGridGroupFormat
                 var row = e.AddedRanges.First().Rows.First();
                 UpdateCurrentGroupBackground(row.Index, Brushes.Red);
             }
+        }
+
+        private void UpdateCurrentGroupBackground(int index, Brush background)
+        {
+            grid.Rows.Take(index + 1).Last(row => row is DataGridGroupRow).Presenter.Background = background;
         }
     }
 }
