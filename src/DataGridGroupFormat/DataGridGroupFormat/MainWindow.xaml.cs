@@ -22,13 +22,11 @@ namespace DataGridGroupFormat
         {
             if (e.RemovedRanges.Count > 0)
             {
-                var row = e.RemovedRanges.First().Rows.First();
-                UpdateCurrentGroupBackground(row.Index, null);
+                UpdateCurrentGroupBackground(e.RemovedRanges.First().Rows.First().Index, null);
             }
             if (e.AddedRanges.Count > 0)
             {
-                var row = e.AddedRanges.First().Rows.First();
-                UpdateCurrentGroupBackground(row.Index, Brushes.Red);
+                UpdateCurrentGroupBackground(e.AddedRanges.First().Rows.First().Index, Brushes.Red);
             }
         }
 
